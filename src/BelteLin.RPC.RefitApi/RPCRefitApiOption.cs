@@ -1,0 +1,8 @@
+namespace BelteLin.RPC.RefitApi
+{
+    public class RPCRefitApiOption
+    {
+        public string uri { get; set; }
+        public string fileUrl { get; set; }
+    }
+}
