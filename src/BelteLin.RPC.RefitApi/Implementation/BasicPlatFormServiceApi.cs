@@ -644,17 +644,56 @@ namespace BelteLin.RPC.RefitApi.Implementation
         /// <param name="deptId"></param>
         /// <param name="search"></param>
         /// <returns></returns>
-        public Task<ResponseBag<List<GetContactsOutput>>> GetContactsList(string authorization, string deptId = "", string search = "")
+        public async Task<ResponseBag<List<GetContactsOutput>>> GetContactsList(string authorization, string deptId = "", string search = "")
         {
-            throw new NotImplementedException();
+            var response = new ResponseBag<List<GetContactsOutput>>();
+            try
+            {
+                response = await _basicPlatFormRefitApi.GetContactsList(authorization, deptId, search);
+
+            }
+            catch (Exception exception)
+            {
+                response.ErrorCode.Code = "1001";
+                response.ErrorCode.Message = exception.Message;
+                logger.LogError(exception, "查询用户组织信息出错");
+            }
+
+            return response;
         }
-        public Task<ResponseBag<object>> GetOrgChild(string id, int get_type)
+        public async Task<ResponseBag<object>> GetOrgChild(string id, int get_type)
         {
-            throw new NotImplementedException();
+            var response = new ResponseBag<object>();
+            try
+            {
+                response = await _basicPlatFormRefitApi.GetOrgChild(id, get_type);
+
+            }
+            catch (Exception exception)
+            {
+                response.ErrorCode.Code = "1001";
+                response.ErrorCode.Message = exception.Message;
+                logger.LogError(exception, "获取下级组织出错");
+            }
+
+            return response;
         }
-        public Task<ResponseBag<object>> GetOrgType(string authorization, string org_id, int org_type)
+        public async Task<ResponseBag<object>> GetOrgType(string authorization, string org_id, int org_type)
         {
-            throw new NotImplementedException();
+            var response = new ResponseBag<object>();
+            try
+            {
+                response = await _basicPlatFormRefitApi.GetOrgType(authorization, org_id, org_type);
+
+            }
+            catch (Exception exception)
+            {
+                response.ErrorCode.Code = "1001";
+                response.ErrorCode.Message = exception.Message;
+                logger.LogError(exception, "获取组织类型出错");
+            }
+
+            return response;
         }
         #endregion
         #region 基础服务接口

@@ -14,119 +14,119 @@ namespace BelteLin.RPC.RefitApi.Implementation
             _fileRefitApi = fileRefitApi;
             _logger = logger;
         }
-        public Task<ResponseBag<FileInfoDto>> CreateFileAsync(CreateFileInput input, string authorization, string __tenant = "")
+        public async Task<ResponseBag<FileInfoDto>> CreateFileAsync(CreateFileInput input, string authorization, string __tenant = "")
         {
             try
             {
-                return _fileRefitApi.CreateFileAsync(input, authorization, __tenant);
+                return await _fileRefitApi.CreateFileAsync(input, authorization, __tenant);
             }
             catch (System.Exception ex)
             {
                 _logger.LogError(ex, $"创建文件接口错误");
-                return Task.FromResult(new ResponseBag<FileInfoDto>());
+                return new ResponseBag<FileInfoDto>();
             }
         }
 
-        public Task<ResponseBag<List<FileInfoDto>>> CreateManyAsync(CreateManyFileInput input, string authorization, string __tenant = "")
+        public async Task<ResponseBag<List<FileInfoDto>>> CreateManyAsync(CreateManyFileInput input, string authorization, string __tenant = "")
         {
             try
             {
-                return _fileRefitApi.CreateManyAsync(input, authorization, __tenant);
+                return await _fileRefitApi.CreateManyAsync(input, authorization, __tenant);
             }
             catch (System.Exception ex)
             {
                 _logger.LogError(ex, $"创建文件接口错误");
-                return Task.FromResult(new ResponseBag<List<FileInfoDto>>());
+                return new ResponseBag<List<FileInfoDto>>();
             }
         }
 
-        public Task<ResponseBag<FileInfoDto>> GetFileInfoAsync(string id, string authorization)
+        public async Task<ResponseBag<FileInfoDto>> GetFileInfoAsync(string id, string authorization)
         {
             try
             {
-                return _fileRefitApi.GetFileInfoAsync(id, authorization);
+                return await _fileRefitApi.GetFileInfoAsync(id, authorization);
             }
             catch (System.Exception ex)
             {
                 _logger.LogError(ex, $"查询文件接口错误");
-                return Task.FromResult(new ResponseBag<FileInfoDto>());
+                return new ResponseBag<FileInfoDto>();
             }
         }
-        public Task<ResponseBag<List<FileInfoDto>>> GetAllFileListAsync(string businessTypeCode, string dataId, string authorization, string __tenant = "")
+        public async Task<ResponseBag<List<FileInfoDto>>> GetAllFileListAsync(string businessTypeCode, string dataId, string authorization, string __tenant = "")
         {
             try
             {
-                return _fileRefitApi.GetAllFileListAsync(businessTypeCode, dataId, authorization, __tenant);
+                return await _fileRefitApi.GetAllFileListAsync(businessTypeCode, dataId, authorization, __tenant);
             }
             catch (System.Exception ex)
             {
                 _logger.LogError(ex, $"查询所有文件接口错误");
-                return Task.FromResult(new ResponseBag<List<FileInfoDto>>());
+                return new ResponseBag<List<FileInfoDto>>();
             }
         }
 
-        public Task<ResponseBag<List<FileInfoDto>>> GetFileListAsync(string businessTypeCode, string dataId, string directory_id, string authorization, string __tenant = "")
+        public async Task<ResponseBag<List<FileInfoDto>>> GetFileListAsync(string businessTypeCode, string dataId, string directory_id, string authorization, string __tenant = "")
         {
             try
             {
-                return _fileRefitApi.GetFileListAsync(businessTypeCode, dataId, directory_id, authorization, __tenant);
+                return await _fileRefitApi.GetFileListAsync(businessTypeCode, dataId, directory_id, authorization, __tenant);
             }
             catch (System.Exception ex)
             {
                 _logger.LogError(ex, $"查询所有文件接口错误");
-                return Task.FromResult(new ResponseBag<List<FileInfoDto>>());
+                return new ResponseBag<List<FileInfoDto>>();
             }
         }
 
-        public Task<ResponseBag<bool>> DeleteFileInfoAsync(string id, string authorization)
+        public async Task<ResponseBag<bool>> DeleteFileInfoAsync(string id, string authorization)
         {
             try
             {
-                return _fileRefitApi.DeleteFileInfoAsync(id, authorization);
+                return await _fileRefitApi.DeleteFileInfoAsync(id, authorization);
             }
             catch (System.Exception ex)
             {
                 _logger.LogError(ex, $"删除文件接口错误");
-                return Task.FromResult(new ResponseBag<bool>());
+                return new ResponseBag<bool>();
             }
         }
 
-        public Task<ResponseBag<FileInfoDto>> FileRenameAsync(string id, UpdateFileInfoInput input, string authorization)
+        public async Task<ResponseBag<FileInfoDto>> FileRenameAsync(string id, UpdateFileInfoInput input, string authorization)
         {
             try
             {
-                return _fileRefitApi.FileRenameAsync(id, input, authorization);
+                return await _fileRefitApi.FileRenameAsync(id, input, authorization);
             }
             catch (System.Exception ex)
             {
                 _logger.LogError(ex, $"重命名文件接口错误");
-                return Task.FromResult(new ResponseBag<FileInfoDto>());
+                return new ResponseBag<FileInfoDto>();
             }
         }
 
-        public Task<ResponseBag<FileInfoDto>> FileMoveAsync(string id, MoveFileInput input, string authorization)
+        public async Task<ResponseBag<FileInfoDto>> FileMoveAsync(string id, MoveFileInput input, string authorization)
         {
             try
             {
-                return _fileRefitApi.FileMoveAsync(id, input, authorization);
+                return await _fileRefitApi.FileMoveAsync(id, input, authorization);
             }
             catch (System.Exception ex)
             {
                 _logger.LogError(ex, $"移动文件接口错误");
-                return Task.FromResult(new ResponseBag<FileInfoDto>());
+                return new ResponseBag<FileInfoDto>();
             }
         }
 
-        public Task<ResponseBag<FileDownloadOutput>> FileDownloadAsync(string id, string authorization)
+        public async Task<ResponseBag<FileDownloadOutput>> FileDownloadAsync(string id, string authorization)
         {
             try
             {
-                return _fileRefitApi.FileDownloadAsync(id, authorization);
+                return await _fileRefitApi.FileDownloadAsync(id, authorization);
             }
             catch (System.Exception ex)
             {
                 _logger.LogError(ex, $"下载文件接口错误");
-                return Task.FromResult(new ResponseBag<FileDownloadOutput>());
+                return new ResponseBag<FileDownloadOutput>();
             }
         }
 

@@ -259,6 +259,13 @@ namespace Refit.Implementation
 			}
 			
 			/// <inheritdoc />
+			public System.Threading.Tasks.Task<global::ResponseBag<global::System.Collections.Generic.List<global::BelteLin.RPC.RefitApi.Model.Permission.GetContactsOutput>>> GetContactsList(string authorization, string deptId, string search)
+			{
+				var arguments = new object[] { authorization, deptId, search };
+				return (global::System.Threading.Tasks.Task<global::ResponseBag<global::System.Collections.Generic.List<global::BelteLin.RPC.RefitApi.Model.Permission.GetContactsOutput>>>) requestBuilder.BuildRestResultFuncForMethod("GetContactsList", new global::System.Type[] { typeof(string), typeof(string), typeof(string) })(Client, arguments);
+			}
+			
+			/// <inheritdoc />
 			global::System.Threading.Tasks.Task<global::ResponseBag<global::BelteLin.RPC.Model.BasicPlatForm.SimpleFlow.InitBusinessInfoModel>> global::BelteLin.RPC.RefitApi.IBasicPlatFormRefitApi.GetConfigBusinessInfo(string configBusinessCode, string authorization)
 			{
 				var arguments = new object[] { configBusinessCode, authorization };
@@ -487,6 +494,13 @@ namespace Refit.Implementation
 			{
 				var arguments = new object[] { authorization, org_id, org_type };
 				return (global::System.Threading.Tasks.Task<global::ResponseBag<object>>) requestBuilder.BuildRestResultFuncForMethod("GetOrgType", new global::System.Type[] { typeof(string), typeof(string), typeof(int) })(Client, arguments);
+			}
+			
+			/// <inheritdoc />
+			global::System.Threading.Tasks.Task<global::ResponseBag<global::System.Collections.Generic.List<global::BelteLin.RPC.RefitApi.Model.Permission.GetContactsOutput>>> global::BelteLin.RPC.RefitApi.IBasicPlatFormRefitApi.GetContactsList(string authorization, string deptId, string search)
+			{
+				var arguments = new object[] { authorization, deptId, search };
+				return (global::System.Threading.Tasks.Task<global::ResponseBag<global::System.Collections.Generic.List<global::BelteLin.RPC.RefitApi.Model.Permission.GetContactsOutput>>>) requestBuilder.BuildRestResultFuncForMethod("GetContactsList", new global::System.Type[] { typeof(string), typeof(string), typeof(string) })(Client, arguments);
 			}
 		}
 		

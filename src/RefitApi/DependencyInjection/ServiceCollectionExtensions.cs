@@ -28,11 +28,13 @@ namespace BelteLin.RefitApi.Extensions
             services.AddRefitClient<IBasicPlatFormRefitApi>().ConfigureHttpClient(c => c.BaseAddress = new Uri(option.uri));
             services.AddRefitClient<IFileRefitApi>().ConfigureHttpClient(c => c.BaseAddress = new Uri(option.fileUrl));
             services.AddRefitClient<ITenantRefitApi>().ConfigureHttpClient(c => c.BaseAddress = new Uri(option.uri));
+            services.AddRefitClient<ITenantDbConnRefitApi>().ConfigureHttpClient(c => c.BaseAddress = new Uri(option.uri));
             services.AddRefitClient<IMessageRefitApi>().ConfigureHttpClient(c => c.BaseAddress = new Uri(option.uri));
             services.AddRefitClient<IDevOpsAdminRefitApi>().ConfigureHttpClient(c => c.BaseAddress = new Uri(option.uri));
             services.AddSingleton<IBasicPlatFormServiceApi, BasicPlatFormServiceApi>();
             services.AddSingleton<IFileServiceApi, FileServiceApi>();
             services.AddSingleton<ITenantServiceApi, TenantServiceApi>();
+            services.AddSingleton<ITenantDbConnServiceApi, TenantDbConnServiceApi>();
             services.AddSingleton<IMessageServiceApi, MessageServiceApi>();
             services.AddSingleton<IDevOpsAdminServiceApi, DevOpsAdminServiceApi>();
             DefaultRPCBuilder rPCBuilder = new BelteLin.RPC.DefaultRPCBuilder(services, configuration);
