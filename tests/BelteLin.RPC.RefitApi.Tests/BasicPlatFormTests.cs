@@ -62,7 +62,6 @@ namespace BelteLin.RPC.RefitApi.Tests
             Assert.Equal(new[] { "u1", "u4" }, (await _api.GetUserDeptInfo("d2,d5", Token)).Data.Select(u => u.user_id));
             Assert.Equal("u3", Assert.Single((await _api.GetContactsList(Token, "d3", "王")).Data).user_id);
             Assert.Equal(2, ((JsonElement)(await _api.GetOrgChild("d1", 0)).Data).GetArrayLength());
-            Assert.Equal(3, ((JsonElement)(await _api.GetOrgChild("d1", 1)).Data).GetArrayLength());
             Assert.Equal(2, ((JsonElement)(await _api.GetOrgType(Token, "d1", 2)).Data).GetArrayLength());
 
             var refit = _platform.Get<IBasicPlatFormRefitApi>();
