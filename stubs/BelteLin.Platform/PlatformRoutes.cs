@@ -63,6 +63,8 @@ namespace BelteLin.Platform
         private static void MapSimpleFlow(RouteGroupBuilder open, RouteGroupBuilder auth, PlatformData data)
         {
             BusinessConfig Config(string code) => data.Configs.FirstOrDefault(c => c.configBusinessCode == code);
+            bool HoldsPhase(string businessInstanceId, string config_phase_id) =>
+                data.FindInstance(businessInstanceId)?.config.phases.ContainsKey(config_phase_id ?? "") == true;
 
             auth.MapGet("/api/basic/flow/configs/{configBusinessCode}", (string configBusinessCode) =>
                 Config(configBusinessCode) is { } config
@@ -110,7 +112,7 @@ namespace BelteLin.Platform
             // 过滤保存后, 回答该实例该环节已过滤的全部部门
             open.MapPost("/api/basic/flow/deptfilters", (SetDeptFilterModel filterModel) =>
             {
-                if (data.FindInstance(filterModel.businessInstanceId)?.config.phases.ContainsKey(filterModel.config_phase_id ?? "") != true) return Results.NotFound();
+                if (!HoldsPhase(filterModel.businessInstanceId, filterModel.config_phase_id)) return Results.NotFound();
                 data.DeptFilters.Add(filterModel);
                 return Bag(string.Join(",", data.DeptFilters
                     .Where(f => f.businessInstanceId == filterModel.businessInstanceId && f.config_phase_id == filterModel.config_phase_id)
@@ -120,7 +122,7 @@ namespace BelteLin.Platform
             // 排除保存后, 回答该实例已排除的全部环节
             IResult Exclude(RuntimeExcludePhaseModel model)
             {
-                if (data.FindInstance(model.businessInstanceId)?.config.phases.ContainsKey(model.config_phase_id ?? "") != true) return Results.NotFound();
+                if (!HoldsPhase(model.businessInstanceId, model.config_phase_id)) return Results.NotFound();
                 data.ExcludedPhases.Add(model);
                 return Bag(string.Join(",", data.ExcludedPhases.Where(e => e.businessInstanceId == model.businessInstanceId).Select(e => e.config_phase_id).Distinct()));
             }
