@@ -35,6 +35,8 @@ namespace BelteLin.RPC.RefitApi.Tests
 
             Assert.True((await _api.DeleteFileInfoAsync(id, Token)).Data);
             Assert.DoesNotContain(id, (await _api.GetAllFileListAsync("contract", "HT1", Token, "t1")).Data.Select(f => f.id));
+            var gone = new[] { (await _api.DeleteFileInfoAsync(id, Token)).ErrorCode, (await _api.FileRenameAsync(id, new UpdateFileInfoInput { name = "x" }, Token)).ErrorCode, (await _api.FileMoveAsync(id, new MoveFileInput { directory_id = "dir1" }, Token)).ErrorCode };
+            Assert.All(gone, error => Assert.Equal("1001", error.Code));
         }
 
         [Fact]

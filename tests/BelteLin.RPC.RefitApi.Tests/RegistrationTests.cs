@@ -61,7 +61,10 @@ namespace BelteLin.RPC.RefitApi.Tests
             Assert.False(string.IsNullOrEmpty(autoCode.ErrorCode.Message));
 
             var fileApi = provider.GetRequiredService<IFileServiceApi>();
-            Assert.Null((await fileApi.CreateFileAsync(new CreateFileInput { name = "a.txt" }, token)).Data);
+            var created = await fileApi.CreateFileAsync(new CreateFileInput { name = "a.txt" }, token);
+            Assert.Null(created.Data);
+            Assert.Equal("1001", created.ErrorCode.Code);
+            Assert.Equal("1001", (await fileApi.CreateManyAsync(new CreateManyFileInput { files = new List<CreateFileInput>() }, token)).ErrorCode.Code);
             var pdf = await fileApi.WordConversionPdf(new FileByte { content = new byte[] { 1 } }, token);
             Assert.Null(pdf.Data);
             Assert.Equal("1001", pdf.ErrorCode.Code);
@@ -70,7 +73,9 @@ namespace BelteLin.RPC.RefitApi.Tests
             Assert.Null((await provider.GetRequiredService<ITenantServiceApi>().GetTenantCode("t1")).Data);
             Assert.Null((await provider.GetRequiredService<ITenantDbConnServiceApi>().GetTenantDbconnCollection("t1")).Data);
             Assert.Null((await provider.GetRequiredService<IMessageServiceApi>().add_message(new MessageDto { title = "t" }, token)).Data);
-            Assert.False((await provider.GetRequiredService<IDevOpsAdminServiceApi>().SaveBusinessRecord(new BusinessRecordModel(), token)).Data);
+            var saved = await provider.GetRequiredService<IDevOpsAdminServiceApi>().SaveBusinessRecord(new BusinessRecordModel(), token);
+            Assert.False(saved.Data);
+            Assert.Equal("1001", saved.ErrorCode.Code);
         }
     }
 }

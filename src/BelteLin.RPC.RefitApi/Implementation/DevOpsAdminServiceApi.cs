@@ -24,7 +24,7 @@ namespace BelteLin.RPC.RefitApi.Implementation
             catch (System.Exception ex)
             {
                 _logger.LogError(ex, $"获取流程标准的租户集合接口错误");
-                return new ResponseBag<Dictionary<string, string>>();
+                return new ResponseBag<Dictionary<string, string>> { ErrorCode = { Code = "1001", Message = ex.Message } };
             }
         }
 
@@ -38,7 +38,7 @@ namespace BelteLin.RPC.RefitApi.Implementation
             {
 
                 _logger.LogError(ex, $"保存业务流程过程数据接口错误");
-                return new ResponseBag<bool>();
+                return new ResponseBag<bool> { ErrorCode = { Code = "1001", Message = ex.Message } };
             }
         }
     }

@@ -23,7 +23,7 @@ namespace BelteLin.RPC.RefitApi.Implementation
             catch (System.Exception ex)
             {
                 _logger.LogError(ex, $"创建文件接口错误");
-                return new ResponseBag<FileInfoDto>();
+                return new ResponseBag<FileInfoDto> { ErrorCode = { Code = "1001", Message = ex.Message } };
             }
         }
 
@@ -36,7 +36,7 @@ namespace BelteLin.RPC.RefitApi.Implementation
             catch (System.Exception ex)
             {
                 _logger.LogError(ex, $"创建文件接口错误");
-                return new ResponseBag<List<FileInfoDto>>();
+                return new ResponseBag<List<FileInfoDto>> { ErrorCode = { Code = "1001", Message = ex.Message } };
             }
         }
 
@@ -49,7 +49,7 @@ namespace BelteLin.RPC.RefitApi.Implementation
             catch (System.Exception ex)
             {
                 _logger.LogError(ex, $"查询文件接口错误");
-                return new ResponseBag<FileInfoDto>();
+                return new ResponseBag<FileInfoDto> { ErrorCode = { Code = "1001", Message = ex.Message } };
             }
         }
         public async Task<ResponseBag<List<FileInfoDto>>> GetAllFileListAsync(string businessTypeCode, string dataId, string authorization, string __tenant = "")
@@ -61,7 +61,7 @@ namespace BelteLin.RPC.RefitApi.Implementation
             catch (System.Exception ex)
             {
                 _logger.LogError(ex, $"查询所有文件接口错误");
-                return new ResponseBag<List<FileInfoDto>>();
+                return new ResponseBag<List<FileInfoDto>> { ErrorCode = { Code = "1001", Message = ex.Message } };
             }
         }
 
@@ -74,7 +74,7 @@ namespace BelteLin.RPC.RefitApi.Implementation
             catch (System.Exception ex)
             {
                 _logger.LogError(ex, $"查询所有文件接口错误");
-                return new ResponseBag<List<FileInfoDto>>();
+                return new ResponseBag<List<FileInfoDto>> { ErrorCode = { Code = "1001", Message = ex.Message } };
             }
         }
 
@@ -87,7 +87,7 @@ namespace BelteLin.RPC.RefitApi.Implementation
             catch (System.Exception ex)
             {
                 _logger.LogError(ex, $"删除文件接口错误");
-                return new ResponseBag<bool>();
+                return new ResponseBag<bool> { ErrorCode = { Code = "1001", Message = ex.Message } };
             }
         }
 
@@ -100,7 +100,7 @@ namespace BelteLin.RPC.RefitApi.Implementation
             catch (System.Exception ex)
             {
                 _logger.LogError(ex, $"重命名文件接口错误");
-                return new ResponseBag<FileInfoDto>();
+                return new ResponseBag<FileInfoDto> { ErrorCode = { Code = "1001", Message = ex.Message } };
             }
         }
 
@@ -113,7 +113,7 @@ namespace BelteLin.RPC.RefitApi.Implementation
             catch (System.Exception ex)
             {
                 _logger.LogError(ex, $"移动文件接口错误");
-                return new ResponseBag<FileInfoDto>();
+                return new ResponseBag<FileInfoDto> { ErrorCode = { Code = "1001", Message = ex.Message } };
             }
         }
 
@@ -126,7 +126,7 @@ namespace BelteLin.RPC.RefitApi.Implementation
             catch (System.Exception ex)
             {
                 _logger.LogError(ex, $"下载文件接口错误");
-                return new ResponseBag<FileDownloadOutput>();
+                return new ResponseBag<FileDownloadOutput> { ErrorCode = { Code = "1001", Message = ex.Message } };
             }
         }
 
