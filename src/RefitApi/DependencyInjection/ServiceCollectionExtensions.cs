@@ -37,11 +37,11 @@ namespace BelteLin.RefitApi.Extensions
             services.AddSingleton<ITenantDbConnServiceApi, TenantDbConnServiceApi>();
             services.AddSingleton<IMessageServiceApi, MessageServiceApi>();
             services.AddSingleton<IDevOpsAdminServiceApi, DevOpsAdminServiceApi>();
-            DefaultRPCBuilder rPCBuilder = new BelteLin.RPC.DefaultRPCBuilder(services, configuration);
+            DefaultRPCBuilder rpcBuilder = new DefaultRPCBuilder(services, configuration);
 
-            action(rPCBuilder, option);
+            action(rpcBuilder, option);
 
-            return rPCBuilder;
+            return rpcBuilder;
         }
 
 
